@@ -17,6 +17,7 @@ public static class CultivationTechnologyExtensions
 			CultivationTechnology.Minimal => [CultivationTechnologyStages.PreparingTheSoilForSowing,CultivationTechnologyStages.SeedDressing, CultivationTechnologyStages.Sowing, CultivationTechnologyStages.CropCare, CultivationTechnologyStages.Cleaning],
 			CultivationTechnology.NoTill => [CultivationTechnologyStages.SeedDressing, CultivationTechnologyStages.Sowing, CultivationTechnologyStages.CropCare, CultivationTechnologyStages.Cleaning],
 			CultivationTechnology.Traditional => [CultivationTechnologyStages.BasicProcessing,CultivationTechnologyStages.PreparingTheSoilForSowing,CultivationTechnologyStages.SeedDressing, CultivationTechnologyStages.Sowing, CultivationTechnologyStages.CropCare, CultivationTechnologyStages.Cleaning],
+			_ => []
 		};
 
 }

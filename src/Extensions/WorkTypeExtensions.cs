@@ -23,6 +23,7 @@ public static class WorkTypeExtensions
 		WorkType.Transport => [WorkKind.TransportationOfProductsFromTheField, WorkKind.Transfer, WorkKind.Transport, WorkKind.LoadingAndTransport, WorkKind.OtherTransport],
 		WorkType.Repair => [WorkKind.Repair, WorkKind.ConductingTHAT],
 		WorkType.SeedTreatment => [WorkKind.SeedDressing],
+		_ => []
 	};
 
 	/// <summary>

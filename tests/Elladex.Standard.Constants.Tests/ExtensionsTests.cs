@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using Elladex.Standard.Constants.Agro;
 using Elladex.Standard.Constants.Extensions;
 using Elladex.Standard.Constants.WorkProcess;
@@ -22,7 +21,7 @@ public class ExtensionsTests
     public void UnknownWorkKindAndTypeHaveNoMapping()
     {
         Assert.Equal(WorkType.Unknown, WorkKind.Unknown.GetWorkType());
-        Assert.Throws<SwitchExpressionException>(() => WorkType.Unknown.GetWorkKinds());
+        Assert.Empty(WorkType.Unknown.GetWorkKinds());
     }
 
     [Fact]
@@ -32,7 +31,7 @@ public class ExtensionsTests
         Assert.Equal(noTill, CultivationTechnology.NoTill.GetStages());
         Assert.Equal([CultivationTechnologyStages.PreparingTheSoilForSowing, .. noTill], CultivationTechnology.Minimal.GetStages());
         Assert.Equal([CultivationTechnologyStages.BasicProcessing, CultivationTechnologyStages.PreparingTheSoilForSowing, .. noTill], CultivationTechnology.Traditional.GetStages());
-        Assert.Throws<SwitchExpressionException>(() => CultivationTechnology.Unknown.GetStages());
+        Assert.Empty(CultivationTechnology.Unknown.GetStages());
     }
 
     [Theory]

@@ -23,13 +23,13 @@ public class FedstatClassifierTests
     }
 
     [Fact]
-    public void TextWithoutSpaceOrOutOfRangeCodeThrows()
+    public void TextWithoutSpaceIsTheCodeAndOutOfRangeCodeThrows()
     {
-        Assert.Throws<ArgumentOutOfRangeException>(() => new Crop("1010401"));
-        Assert.Throws<ArgumentOutOfRangeException>(() => new FarmCategory("1"));
-        Assert.Throws<ArgumentOutOfRangeException>(() => new FedstatRegion("643"));
-        Assert.Throws<ArgumentOutOfRangeException>(() => new Period("112"));
-        Assert.Throws<ArgumentOutOfRangeException>(() => new UnitOfMeasure("796"));
+        Assert.Equal(new Crop(1010401), new Crop("1010401"));
+        Assert.Equal(new FarmCategory(1), new FarmCategory("1"));
+        Assert.Equal(new FedstatRegion(643L), new FedstatRegion("643"));
+        Assert.Equal(new Period(112), new Period("112"));
+        Assert.Equal(new UnitOfMeasure(796), new UnitOfMeasure(" 796 "));
         Assert.Throws<OverflowException>(() => new Period("300 много"));
         Assert.Throws<OverflowException>(() => new UnitOfMeasure("40000 много"));
     }

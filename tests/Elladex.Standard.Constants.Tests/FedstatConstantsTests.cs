@@ -46,7 +46,7 @@ public class FedstatConstantsTests
         Assert.False(FedstatConstants.IsValidRegion("999 Нет такого"));
         Assert.True(FedstatConstants.IsDepartment(new FedstatRegion(96L)));
         Assert.False(FedstatConstants.IsDepartment(new FedstatRegion(30L)));
-        Assert.Throws<ArgumentOutOfRangeException>(() => FedstatConstants.IsValidDepartment("46000000000"));
+        Assert.True(FedstatConstants.IsValidDepartment("46000000000"));
         Assert.Throws<FormatException>(() => FedstatConstants.IsValidRegion("Москва город"));
     }
 

@@ -19,7 +19,7 @@ public record struct Crop : IEquatable<int>
     public int Code { get; set; }
 
     ///<inheritdoc/>
-    public Crop(string source) : this(int.Parse(source.Trim()[..source.Trim().IndexOf(' ', StringComparison.CurrentCulture)])){}
+    public Crop(string source) : this(int.Parse(source.Trim().Split(' ')[0])){}
 
     /// <summary>
     /// Создает экземпляр по коду

@@ -22,7 +22,7 @@ public record struct FarmCategory : IEquatable<int>
     /// Создает экземпляр на основе представления строки
     /// </summary>
     /// <param name="source">Исходное представление строки</param>
-    public FarmCategory(string source) : this(int.Parse(source.Trim()[..source.Trim().IndexOf(' ', StringComparison.CurrentCulture)])){ }
+    public FarmCategory(string source) : this(int.Parse(source.Trim().Split(' ')[0])){ }
 
     /// <summary>
     /// Создает экземпляр по коду
@@ -34,8 +34,8 @@ public record struct FarmCategory : IEquatable<int>
 	public override string ToString() => Code.ToString();
 
     /// <summary>
-    /// Compares only Code with a raw integer. The string constructor needs a space after the code:
-    /// with no space, IndexOf gives -1 and the slice throws.
+    /// Compares only Code with a raw integer. The string constructor takes text with no space
+    /// after the code whole.
     /// </summary>
     public bool Equals(int other) => Code == other;
 }

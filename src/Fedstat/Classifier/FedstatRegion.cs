@@ -19,7 +19,7 @@ public record struct FedstatRegion : IEquatable<long>
     public long Code { get; set; }
 
     /// <inheritdoc />
-    public FedstatRegion(string source) : this(long.Parse(source.Trim().Substring(0, source.Trim().IndexOf(' ', StringComparison.CurrentCulture)))) { }
+    public FedstatRegion(string source) : this(long.Parse(source.Trim().Split(' ')[0])) { }
 
     /// <summary>
     /// Создает экземпляр по коду

@@ -19,7 +19,7 @@ public record struct Period : IEquatable<byte>
     public byte Code { get; set; }
 
     ///<inheritdoc/>
-    public Period(string source) : this(byte.Parse(source.Trim()[..source.Trim().IndexOf(' ', StringComparison.CurrentCulture)])){ }
+    public Period(string source) : this(byte.Parse(source.Trim().Split(' ')[0])){ }
 
     /// <summary>
     /// Создает экземпляр по коду

@@ -27,7 +27,7 @@ public record struct Product : IEquatable<Product>
         // Doubled dots are collapsed into one, so "01.11..1" becomes "01.11.1" before splitting.
         var newSource = source.Trim().Replace("..", ".");
         var index = newSource.IndexOf(' ', StringComparison.CurrentCulture);
-        // Text with no space is taken whole as the code, unlike the other classifier types.
+        // Text with no space is taken whole as the code, as in the other classifier types.
         Code = index == -1 ? newSource : newSource[..index];
     }
 

@@ -19,7 +19,7 @@ public record struct UnitOfMeasure : IEquatable<short>
     public short Code { get; set; }
 
     ///<inheritdoc/>
-    public UnitOfMeasure(string source) : this(short.Parse(source.Trim()[..source.Trim().IndexOf(' ', StringComparison.CurrentCulture)])){ }
+    public UnitOfMeasure(string source) : this(short.Parse(source.Trim().Split(' ')[0])){ }
 
     /// <summary>
     /// Создает экземпляр по коду

@@ -165,7 +165,7 @@ public static class FedstatConstants
     /// the GetMonthPeriods results.
     /// </summary>
     public static Period GetYearPeriod() {
-        return new Period((byte)112);
+        return new Period(112);
     }
     
     /// <summary>
@@ -483,9 +483,9 @@ public static class FedstatConstants
     /// </summary>
     private static readonly Dictionary<UnitOfMeasure, string> _unitOfMeasures = new()
     {
-        { new UnitOfMeasure((short)168), "Тонна;^метрическая тонна (1000 кг)" },
-        { new UnitOfMeasure((short)796), "Штука" },
-        { new UnitOfMeasure((short)798), "Тысяча штук" }
+        { new UnitOfMeasure(168), "Тонна;^метрическая тонна (1000 кг)" },
+        { new UnitOfMeasure(796), "Штука" },
+        { new UnitOfMeasure(798), "Тысяча штук" }
     };
 
     /// <summary>
@@ -495,29 +495,29 @@ public static class FedstatConstants
     /// </summary>
     private static readonly Dictionary<Period, string> _periods = new()
     {
-        { new Period((byte)1), "январь" },
-        { new Period((byte)2), "февраль" },
-        { new Period((byte)3), "март" },
-        { new Period((byte)4), "апрель" },
-        { new Period((byte)5), "май" },
-        { new Period((byte)6), "июнь" },
-        { new Period((byte)7), "июль" },
-        { new Period((byte)8), "август" },
-        { new Period((byte)9), "сентябрь" },
-        { new Period((byte)10), "октябрь" },
-        { new Period((byte)11), "ноябрь" },
-        { new Period((byte)12), "декабрь" },
-        { new Period((byte)102), "январь-февраль" },
-        { new Period((byte)103), "январь-март" },
-        { new Period((byte)104), "январь-апрель" },
-        { new Period((byte)105), "январь-май" },
-        { new Period((byte)106), "январь-июнь" },
-        { new Period((byte)107), "январь-июль" },
-        { new Period((byte)108), "январь-август" },
-        { new Period((byte)109), "январь-сентябрь" },
-        { new Period((byte)110), "январь-октябрь" },
-        { new Period((byte)111), "январь-ноябрь" },
-        { new Period((byte)112), "январь-декабрь" },
+        { new Period(1), "январь" },
+        { new Period(2), "февраль" },
+        { new Period(3), "март" },
+        { new Period(4), "апрель" },
+        { new Period(5), "май" },
+        { new Period(6), "июнь" },
+        { new Period(7), "июль" },
+        { new Period(8), "август" },
+        { new Period(9), "сентябрь" },
+        { new Period(10), "октябрь" },
+        { new Period(11), "ноябрь" },
+        { new Period(12), "декабрь" },
+        { new Period(102), "январь-февраль" },
+        { new Period(103), "январь-март" },
+        { new Period(104), "январь-апрель" },
+        { new Period(105), "январь-май" },
+        { new Period(106), "январь-июнь" },
+        { new Period(107), "январь-июль" },
+        { new Period(108), "январь-август" },
+        { new Period(109), "январь-сентябрь" },
+        { new Period(110), "январь-октябрь" },
+        { new Period(111), "январь-ноябрь" },
+        { new Period(112), "январь-декабрь" },
     };
 
     // все возможные продукты
